@@ -1,0 +1,7 @@
+namespace IXVOTRA.NngComm.BusinessModel.SysData
+{
+    public class NngWlan
+    {
+        public bool WifiPowerStae { get; set; }
+    }
+}
