@@ -1,4 +1,5 @@
 using Xmas12.Core;
+using Xmas12.Core.Unit;
 
 namespace IXVOTRA.NngComm.BusinessModel.Controller
 {
