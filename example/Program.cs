@@ -2,6 +2,7 @@ using IXVOTRA.Common.Enum;
 using IXVOTRA.NngComm.BusinessModel;
 using ProtoBuf;
 using ProtoData;
+using Xmas12.Core.Unit;
 
 namespace Example
 {
@@ -32,7 +33,7 @@ namespace Example
                 },
                 SetPoint = 100,
                 ControlState = ControlState.Control,
-                UnitId = 1,
+                UnitId = PressureUnit.kPa.Id,
                 UnitName = "kPa",
                 Decimal = 3,
             };
