@@ -67,6 +67,10 @@ namespace IXVOTRA.NngComm.BusinessModel.Tests
             Assert.Equal(50, back.SetPoint);
             Assert.Equal(ControlState.Unknown, back.ControlState);
             Assert.Equal("kPa", back.UnitName);
+
+            // A frame with no extend infos reaches the reader as an empty list it can enumerate.
+            var bare = RoundTrip(new ALinkLiveData { ExtendInfos = new List<ExtendInfo>() }, out _);
+            Assert.Empty(bare.ExtendInfos);
         }
 
         [Fact]

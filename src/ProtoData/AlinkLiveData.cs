@@ -14,7 +14,7 @@ namespace ProtoData
         public ControlModuleInfo CurrentModuleInfo { get; set; }
 
         [ProtoMember(2)]
-        public List<ExtendInfo> ExtendInfos { get; set; }
+        public List<ExtendInfo> ExtendInfos { get; set; } = new List<ExtendInfo>();
 
         [ProtoMember(3)]
         public double SetPoint { get; set; }
