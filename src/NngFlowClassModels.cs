@@ -34,8 +34,7 @@ namespace IXVOTRA.NngComm.BusinessModel
         /// </summary>
         public NngByteArrayModel(byte[] byteValue)
         {
-            int n = byteValue.Length;
-            ByteValue = new byte[n];
+            ByteValue = new byte[byteValue.Length];
             byteValue.CopyTo(ByteValue, 0);
         }
 
